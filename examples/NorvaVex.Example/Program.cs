@@ -79,16 +79,12 @@ namespace NorvaVex.Example {
 
     private static int Hive(string groupName, IEnumerable<string> slaveNames) {
       var group = new SlaveGroup { Name = groupName };
-      var resources = new List<Resource> { group };
-      foreach (string slaveName in slaveNames) {
-        var slave = new Slave { Name = slaveName };
-        group.ChildResources.Add(slave);
-        resources.Add(slave);
-      }
-      if (resources.Count > 1) resources[1].Downtimes.Add(new Downtime());
+      foreach (string slaveName in slaveNames) group.ChildResources.Add(new Slave { Name = slaveName });
+      Resource firstSlave = group.ChildResources.FirstOrDefault();
+      if (firstSlave != null) firstSlave.Downtimes.Add(new Downtime());
 
       MetaModel model = new AttributeMappingSource().GetModel(typeof(DataContext));
-      foreach (Resource resource in resources) {
+      foreach (Resource resource in new Resource[] { group }.Concat(group.ChildResources)) {
         MetaType metaType = model.GetMetaType(resource.GetType());
         Console.WriteLine("{0} {1}: parent {2}, {3} downtime(s); table {4}, code {5}",
           resource.GetType().Name, resource.Name, resource.ParentResource == null ? "none" : resource.ParentResource.Name,
