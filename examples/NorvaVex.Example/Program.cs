@@ -15,8 +15,6 @@ namespace NorvaVex.Example {
   /// The start: does the plugin host's part and shows each library once.
   /// </summary>
   public static class Program {
-    private static readonly Type[] ImageLibraries = { typeof(Resources), typeof(VS2008ImageLibrary) };
-
     public static int Main(string[] args) {
       string[] rest = args.Skip(1).ToArray();
       switch (args.FirstOrDefault()) {
@@ -60,7 +58,7 @@ namespace NorvaVex.Example {
     private static int Images(IEnumerable<string> names) {
       int status = 0;
       foreach (string name in names) {
-        PropertyInfo[] properties = ImageLibraries
+        PropertyInfo[] properties = new[] { typeof(Resources), typeof(VS2008ImageLibrary) }
           .Select(library => library.GetProperty(name, BindingFlags.Public | BindingFlags.Static))
           .Where(property => property != null && (property.PropertyType == typeof(Bitmap) || property.PropertyType == typeof(Icon)))
           .ToArray();
