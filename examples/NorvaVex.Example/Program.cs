@@ -44,7 +44,14 @@ namespace NorvaVex.Example {
 
     private static int Plugins(string folder) {
       foreach (string path in Directory.GetFiles(folder, "*.dll").OrderBy(path => path)) {
-        foreach (PluginBase plugin in CreatePlugins(Assembly.LoadFrom(path))) {
+        Assembly assembly;
+        try {
+          assembly = Assembly.LoadFrom(path);
+        } catch (BadImageFormatException) {
+          Console.WriteLine("{0}: not an assembly", Path.GetFileName(path));
+          continue;
+        }
+        foreach (PluginBase plugin in CreatePlugins(assembly)) {
           Console.WriteLine("{0} {1} \"{2}\"", plugin.Name, plugin.Version, plugin.Description);
           foreach (PluginFileAttribute file in plugin.Files) {
             bool present = File.Exists(Path.Combine(folder, file.FileName));

@@ -30,5 +30,17 @@ namespace NorvaVex.Tests {
       Assert.Equal(PluginFileType.Assembly, file.FileType);
       Assert.Equal(Path.GetFileName(typeof(NorvaVexCommonResourcesPlugin).Assembly.Location), file.FileName);
     }
+
+    [Fact]
+    public void HostPassesOverDllsThatAreNotAssemblies() {
+      string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+      Directory.CreateDirectory(folder);
+      try {
+        File.WriteAllText(Path.Combine(folder, "native.dll"), "a native library, not a .NET assembly");
+        Assert.Equal(0, Program.Main(new[] { "plugins", folder }));
+      } finally {
+        Directory.Delete(folder, true);
+      }
+    }
   }
 }
