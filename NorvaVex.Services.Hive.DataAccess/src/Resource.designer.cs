@@ -21,13 +21,13 @@ namespace NorvaVex.Services.Hive.DataAccess {
 		private System.Nullable<System.Guid> _ParentResourceId;
 		private EntitySet<AssignedResource> _AssignedResources;
 		private EntitySet<Resource> _ChildResources;
-		private EntitySet<Downtime> _UptimeCalendars;
+		private EntitySet<Downtime> _Downtimes;
 		private EntitySet<StateLog> _StateLogs;
 		private EntityRef<Resource> _ParentResource;
 		public Resource() {
 			this._AssignedResources = new EntitySet<AssignedResource>(new Action<AssignedResource>(this.attach_AssignedResources), new Action<AssignedResource>(this.detach_AssignedResources));
 			this._ChildResources = new EntitySet<Resource>(new Action<Resource>(this.attach_ChildResources), new Action<Resource>(this.detach_ChildResources));
-			this._UptimeCalendars = new EntitySet<Downtime>(new Action<Downtime>(this.attach_UptimeCalendars), new Action<Downtime>(this.detach_UptimeCalendars));
+			this._Downtimes = new EntitySet<Downtime>(new Action<Downtime>(this.attach_Downtimes), new Action<Downtime>(this.detach_Downtimes));
 			this._StateLogs = new EntitySet<StateLog>(new Action<StateLog>(this.attach_StateLogs), new Action<StateLog>(this.detach_StateLogs));
 			this._ParentResource = default(EntityRef<Resource>);
 		}
@@ -108,13 +108,13 @@ namespace NorvaVex.Services.Hive.DataAccess {
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Resource_Downtime", Storage="_UptimeCalendars", ThisKey="ResourceId", OtherKey="ResourceId")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Resource_Downtime", Storage="_Downtimes", ThisKey="ResourceId", OtherKey="ResourceId")]
 		public EntitySet<Downtime> Downtimes {
 			get {
-				return this._UptimeCalendars;
+				return this._Downtimes;
 			}
 			set {
-				this._UptimeCalendars.Assign(value);
+				this._Downtimes.Assign(value);
 			}
 		}
 		
@@ -191,12 +191,12 @@ namespace NorvaVex.Services.Hive.DataAccess {
 			entity.ParentResource = null;
 		}
 		
-		private void attach_UptimeCalendars(Downtime entity) {
+		private void attach_Downtimes(Downtime entity) {
 			this.SendPropertyChanging();
 			entity.Resource = this;
 		}
 		
-		private void detach_UptimeCalendars(Downtime entity) {
+		private void detach_Downtimes(Downtime entity) {
 			this.SendPropertyChanging();
 			entity.Resource = null;
 		}
