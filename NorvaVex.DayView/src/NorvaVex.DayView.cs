@@ -2,7 +2,7 @@ using NorvaVex.PluginInfrastructure;
 namespace NorvaVex.DayView
 {
   /// <summary>
-  /// Implements NorvaVex's IPlugin interface for integration into the HL environment.
+  /// Describes the DayView plugin to NorvaVex's plugin infrastructure.
   /// </summary>
   [Plugin("NorvaVex.DayView", "NorvaVex.DayView", "1.0.0.0")]
   public class NorvaVexlog4netPlugin : PluginBase
